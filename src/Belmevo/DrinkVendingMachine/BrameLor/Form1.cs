@@ -47,7 +47,7 @@ namespace BrameLor
 
         private void pictureBoxCola_Click(object sender, EventArgs e)
         {
-            if (quarifenMachine[0].stockQty > 0) // Call sold
+            if (quarifenMachine[0].stockQty > 0) // Drink sold
             {
                 // Process the sale.
                 quarifenMachine[0].stockQty--;
@@ -58,7 +58,7 @@ namespace BrameLor
                 labelOUTPUTSalesTotal.Text = salesAccumulator.ToString("c");
 
             }
-            else // Call not sold
+            else // Drink not sold
             {
                 pictureBoxColaSoldOut.Visible = true;
             }
@@ -67,7 +67,7 @@ namespace BrameLor
 
         private void pictureBoxRoot_Click(object sender, EventArgs e)
         {
-            if (quarifenMachine[1].stockQty > 0) // Call sold
+            if (quarifenMachine[1].stockQty > 0) // Drink sold
             {
                 // Process the sale.
                 quarifenMachine[1].stockQty--;
@@ -78,7 +78,7 @@ namespace BrameLor
                 labelOUTPUTSalesTotal.Text = salesAccumulator.ToString("c");
 
             }
-            else // Call not sold
+            else // Drink not sold
             {
                 pictureBoxRootSoldOut.Visible = true;
             }
@@ -87,7 +87,7 @@ namespace BrameLor
 
         private void pictureBoxLemon_Click(object sender, EventArgs e)
         {
-            if (quarifenMachine[2].stockQty > 0) // Call sold
+            if (quarifenMachine[2].stockQty > 0) // Drink sold
             {
                 // Process the sale.
                 quarifenMachine[2].stockQty--;
@@ -98,7 +98,7 @@ namespace BrameLor
                 labelOUTPUTSalesTotal.Text = salesAccumulator.ToString("c");
 
             }
-            else // Call not sold
+            else // Drink not sold
             {
                 pictureBoxLemonSoldOut.Visible = true;
             }
@@ -107,7 +107,7 @@ namespace BrameLor
 
         private void pictureBoxGrape_Click(object sender, EventArgs e)
         {
-            if (quarifenMachine[3].stockQty > 0) // Call sold
+            if (quarifenMachine[3].stockQty > 0) // Drink sold
             {
                 // Process the sale.
                 quarifenMachine[3].stockQty--;
@@ -118,7 +118,7 @@ namespace BrameLor
                 labelOUTPUTSalesTotal.Text = salesAccumulator.ToString("c");
 
             }
-            else // Call not sold
+            else // Drink not sold
             {
                 pictureBoxGrapeSoldOut.Visible = true;
             }
@@ -128,7 +128,7 @@ namespace BrameLor
         private void pictureBoxCream_Click(object sender, EventArgs e)
         {
 
-            if (quarifenMachine[4].stockQty > 0) // Call sold
+            if (quarifenMachine[4].stockQty > 0) // Drink sold
             {
                 // Process the sale.
                 quarifenMachine[4].stockQty--;
@@ -139,7 +139,7 @@ namespace BrameLor
                 labelOUTPUTSalesTotal.Text = salesAccumulator.ToString("c");
 
             }
-            else // Call not sold
+            else // Drink not sold
             {
                 pictureBoxCreamSoldOut.Visible = true;
             }
